@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Braroro.Elvovia.TC.Libs.DataModels;
+using Braroro.Elvovia.TC.Omnia.AlarmManagerClient;
 
 namespace SnapsAdapter.WorkerCache {
     /// <summary>

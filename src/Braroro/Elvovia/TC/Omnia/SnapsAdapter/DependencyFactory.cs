@@ -10,6 +10,7 @@ using Braroro.Elvovia.TC.Omnia.AlarmManagerClient;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Config;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data.Model;
+using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Rest;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.WorkerService;
 using global::SnapsAdapter.Data;
@@ -55,12 +56,14 @@ public class DependencyFactory : DependencyFactoryBase<DependencyFactory>
         /*
          * Register Repodbs
          */
-        this.RegisterService<MeasurementTask>();
+        this.RegisterService<TaskMeasurement>();
         this.RegisterService<MeasurementClassifiedTask>();
         this.RegisterService<InventoryTask>();
-        this.RegisterService<DiagnosticTask>();
+        this.RegisterService<TaskDiagnostic>();
         this.RegisterService<AlarmTask>();
         this.RegisterService<PingerTask>();
+
+        this.RegisterType<IOmniaServerRestClient, OmniaServerRestClient>();
 
         // Registered with RegisterType rather than as a singleton, unlike the services below.
         this.RegisterType<IDbContextFactory<SnapsContext>, DbContextFactory>();

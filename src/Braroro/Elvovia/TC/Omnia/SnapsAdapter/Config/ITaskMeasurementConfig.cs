@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Braroro.Elvovia.TC.Libs.Abstractions.Util;
 
 namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Config
@@ -20,6 +21,8 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Config
         /// How far back, in minutes, a recovery run looks.
         /// </summary>
         int RecoveryPeriodInMinutes { get; }
+
+        List<BinsToClassConfig> BinsToClass { get; }
 
     }
 }

@@ -1,6 +1,5 @@
 using Braroro.Elvovia.TC.Libs.Abstractions.Config;
 using Braroro.Elvovia.TC.Libs.Abstractions.Util;
-using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Helpers;
 
 namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Config
 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Braroro.Elvovia.TC.Libs.Abstractions.Config;
 using Braroro.Elvovia.TC.Libs.Abstractions.Util;
 
@@ -19,5 +20,6 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Config
         public string OutcomingQueueOffline { get; set; }
         public int StoreTimerInterval { get; set; }
         public int RecoveryPeriodInMinutes { get; set; }
+        public List<BinsToClassConfig> BinsToClass { get; set; }
     }
 }

@@ -18,7 +18,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data {
 
         IEnumerable<TEntity> GetAll();
 
-        TEntity Get(object[] keyvalues);
+        TEntity Get(params object[] keyvalues);
 
         /// <summary>
         /// Uses entityFactory only when no entity matches keyvalues.

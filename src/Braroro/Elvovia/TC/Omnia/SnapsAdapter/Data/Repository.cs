@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Braroro.Elvovia.TC.Libs.Abstractions.Logging;
 using Braroro.Elvovia.TC.Libs.Abstractions.Util;
+using ITimer = Braroro.Elvovia.TC.Libs.Abstractions.Util.ITimer;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data.Model;
 
 namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
@@ -157,7 +158,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
 		/// </summary>
 		/// <param name="keyvalues">The key values.</param>
 		/// <returns>entity</returns>
-		public TEntity Get(object[] keyvalues)
+		public TEntity Get(params object[] keyvalues)
 		{
 			Flush("Get");
 			using var context = contextFactory.GetDbContext();

@@ -23,10 +23,11 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
 
         #region Constructors
 
-        public AlarmTask(IAlarmTaskConfig config, IEncryption encryption, IAssetRetrieveService assetRetrieveService, IStatusMap statusMap)
+        public AlarmTask(IAlarmTaskConfig config, IEncryption encryption, IAssetRetrieveService assetRetrieveService, IStatusMap statusMap, IAlarmCache alarmCache)
         {
             // Rejected here because ExecuteAsync reads Enabled and Timer without a null check.
             this.config = config ?? throw new ArgumentNullException(nameof(config));    
+            this.alarmCache = alarmCache;
         }
 
         #endregion Constructors

@@ -233,6 +233,8 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                     lock (locker)
                     {
                         assetsToInsert.Add(newAsset);
+                        // Kept until the alignment response creates the unit's detectors.
+                        createdDetectionUnits[newAsset.ExternalId] = accessPoint;
                     }
                 }
                 else if (NeedsUpdate(existingAsset, accessPoint))

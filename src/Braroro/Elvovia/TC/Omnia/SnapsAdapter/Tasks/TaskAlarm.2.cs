@@ -11,9 +11,9 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
 {
     public class TaskAlarm : TaskBase
     {
-        private readonly ITaskAlarmConfig config;
+        private readonly IAlarmTaskConfig config;
 
-        public TaskAlarm(ITaskAlarmConfig config, 
+        public TaskAlarm(IAlarmTaskConfig config, 
                          IEncryption encryption,
                          IAssetRetrieveService assetRetrieveService,
                          IStatusMap statusMap) :

@@ -10,6 +10,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
     using Braroro.Elvovia.TC.Libs.Abstractions.Logging;
     using Braroro.Elvovia.TC.Libs.Abstractions.Rest;
     using Braroro.Elvovia.TC.Libs.Abstractions.Util;
+    using ITimer = Braroro.Elvovia.TC.Libs.Abstractions.Util.ITimer;
 
     using Braroro.Elvovia.TC.Libs.DataModels;
     using Braroro.Elvovia.TC.Libs.Messaging;
@@ -18,7 +19,6 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
     using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Config;
     using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data;
     using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data.Model;
-    using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Handlers.Dtos;
     using Braroro.Elvovia.TC.Omnia.SnapsAdapter.WorkerService;
     using System;
     using System.Collections.Generic;

@@ -105,8 +105,9 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.WorkerService
         {
             lock (this.locker)
             {
-                // Only station assets under this device key count as detection units.
-                return this.statusMap.Asset.GetAll(new DeviceKey(AssetType.STATION, "MDS (Sensys Networks)")).ToList();
+                // Only detection units of the configured device type count, as the inventory task
+                // creates them.
+                return this.statusMap.Asset.GetAll(new DeviceKey(AssetType.DetectionUnit, this.config.DetectionUnitType)).ToList();
             }
         }
 
@@ -115,8 +116,8 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.WorkerService
             lock (this.locker)
             {
                 Dictionary<int, List<Asset>> detectorsCache = new Dictionary<int, List<Asset>>();
-                // Fetches every monitor asset once, then filters per unit in memory.
-                List<Asset> detectors = this.statusMap.Asset.GetAll(AssetType.MONITOR).ToList();
+                // Fetches every detection zone asset once, then filters per unit in memory.
+                List<Asset> detectors = this.statusMap.Asset.GetAll(AssetType.DetectionZone).ToList();
 
                 foreach (var accessPoint in detectionunitsCache)
                 {
