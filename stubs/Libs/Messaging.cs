@@ -33,7 +33,7 @@ namespace Braroro.Elvovia.TC.Libs.Messaging
     public class FileMessageBroker : IMessageBroker
     {
         private static readonly object WriteLock = new object();
-        private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto };
+        private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto, Converters = { new Newtonsoft.Json.Converters.StringEnumConverter() } };
         private readonly string folder;
         private readonly List<Timer> watchers = new List<Timer>();
 
