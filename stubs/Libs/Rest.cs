@@ -1,6 +1,7 @@
 // Stand-in for the maker's REST client libraries: an HttpClient on the configured base address.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -112,26 +113,34 @@ namespace Braroro.Elvovia.TC.Libs.Rest.Microsoft
 
         public IRestRequest CreateRequest(string path, RestMethod method) => new RestRequest(path, method);
 
-        public IRestResponse SendRequest(IRestRequest request) => this.SendRequestAsync(request).GetAwaiter().GetResult();
+        public IRestResponse SendRequest(IRestRequest request)
+        {
+            using var response = this.httpClient.Send(ToMessage((RestRequest)request));
+            using var reader = new StreamReader(response.Content.ReadAsStream());
+            return new RestResponse(response.StatusCode, new RestContent(reader.ReadToEnd()));
+        }
 
         public async Task<IRestResponse> SendRequestAsync(IRestRequest request)
         {
-            var restRequest = (RestRequest)request;
-            var query = string.Join("&", restRequest.Parameters.Select(p => $"{Uri.EscapeDataString(p.Key)}={Uri.EscapeDataString(Convert.ToString(p.Value))}"));
-            var uri = query.Length == 0 ? restRequest.Path : $"{restRequest.Path}?{query}";
-            using var message = new HttpRequestMessage(restRequest.Method == RestMethod.POST ? HttpMethod.Post : HttpMethod.Get, uri);
-            foreach (var header in restRequest.Headers)
+            using var response = await this.httpClient.SendAsync(ToMessage((RestRequest)request));
+            return new RestResponse(response.StatusCode, new RestContent(await response.Content.ReadAsStringAsync()));
+        }
+
+        private static HttpRequestMessage ToMessage(RestRequest request)
+        {
+            var query = string.Join("&", request.Parameters.Select(p => $"{Uri.EscapeDataString(p.Key)}={Uri.EscapeDataString(Convert.ToString(p.Value))}"));
+            var message = new HttpRequestMessage(request.Method == RestMethod.POST ? HttpMethod.Post : HttpMethod.Get, query.Length == 0 ? request.Path : $"{request.Path}?{query}");
+            foreach (var header in request.Headers)
             {
                 message.Headers.TryAddWithoutValidation(header.Key, header.Value);
             }
 
-            if (restRequest.Content != null)
+            if (request.Content != null)
             {
-                message.Content = new StringContent(restRequest.Content, Encoding.UTF8, "text/plain");
+                message.Content = new StringContent(request.Content, Encoding.UTF8, "text/plain");
             }
 
-            using var response = await this.httpClient.SendAsync(message);
-            return new RestResponse(response.StatusCode, new RestContent(await response.Content.ReadAsStringAsync()));
+            return message;
         }
 
         public void Dispose() => this.httpClient.Dispose();

@@ -369,9 +369,9 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                             if (!isRecoveryMode)
                             {
                                 // First time, try to insert into the DB, not to send them twice if this run succeeded but next one is the one from the recovery
-                                this.periodsToRecoverRepository.Add(new PeriodToRecoverDB { StartPeriod = endUtcPeriod.ToLocalTime(), DetectionUnitId = detectionUnit.Id });
+                                this.periodsToRecoverRepository.Add(new PeriodToRecoverDB { StartPeriod = startUtcPeriod, DetectionUnitId = detectionUnit.Id });
 
-                                Logger.Info($"DetectionUnit with ID {detectionUnit.Id} and Timestamp {endUtcPeriod.ToLocalTime()} to be recovered - failed sending to broker");
+                                Logger.Info($"DetectionUnit with ID {detectionUnit.Id} and Timestamp {startUtcPeriod} to be recovered - failed sending to broker");
                             }
                         }
                         else
