@@ -87,12 +87,12 @@ namespace SnapsAdapter.Tests
         }
 
         /// <summary>The bodies of the messages in a queue file.</summary>
-        public List<JObject> Messages(string queue)
+        public List<JToken> Messages(string queue)
         {
             var file = Path.Combine(this.Folder, "queues", queue + ".jsonl");
             return File.Exists(file)
-                ? File.ReadAllLines(file).Select(l => (JObject)JObject.Parse(l)["Message"]).ToList()
-                : new List<JObject>();
+                ? File.ReadAllLines(file).Select(l => JObject.Parse(l)["Message"]).ToList()
+                : new List<JToken>();
         }
 
         public static void WaitFor(Func<bool> condition, int seconds = 20)
