@@ -216,8 +216,7 @@ namespace Braroro.Elvovia.TC.Libs.DataModels
 
     public enum ResponseStatusType
     {
-        Ok,
-        Error
+        Ok
     }
 
     public class Response

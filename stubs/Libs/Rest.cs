@@ -57,10 +57,9 @@ namespace Braroro.Elvovia.TC.Libs.Abstractions.Rest
         public string ReadAsString() => this.text;
     }
 
+    /// <summary>An HTTP error status is returned as a response, not thrown.</summary>
     public interface IRestResponse
     {
-        HttpStatusCode StatusCode { get; }
-
         RestContent Content { get; }
     }
 
@@ -117,13 +116,13 @@ namespace Braroro.Elvovia.TC.Libs.Rest.Microsoft
         {
             using var response = this.httpClient.Send(ToMessage((RestRequest)request));
             using var reader = new StreamReader(response.Content.ReadAsStream());
-            return new RestResponse(response.StatusCode, new RestContent(reader.ReadToEnd()));
+            return new RestResponse(new RestContent(reader.ReadToEnd()));
         }
 
         public async Task<IRestResponse> SendRequestAsync(IRestRequest request)
         {
             using var response = await this.httpClient.SendAsync(ToMessage((RestRequest)request));
-            return new RestResponse(response.StatusCode, new RestContent(await response.Content.ReadAsStringAsync()));
+            return new RestResponse(new RestContent(await response.Content.ReadAsStringAsync()));
         }
 
         private static HttpRequestMessage ToMessage(RestRequest request)
@@ -182,6 +181,6 @@ namespace Braroro.Elvovia.TC.Libs.Rest.Microsoft
             }
         }
 
-        private record RestResponse(HttpStatusCode StatusCode, RestContent Content) : IRestResponse;
+        private record RestResponse(RestContent Content) : IRestResponse;
     }
 }
