@@ -56,7 +56,7 @@ namespace SnapsAdapter.Tests
             var periodStart = PeriodStart();
             using var rig = new Rig();
             rig.ClearStore();
-            rig.Resolve<IRepository<ConfigDB>>().Add(new ConfigDB { Key = "LastRun", Value = periodStart.AddMinutes(-20).ToString("yyyyMMdd-HHmm") });
+            rig.Resolve<IRepository<ConfigDB>>().GetOrAdd(new object[] { "LastRun" }, () => new ConfigDB { Key = "LastRun", Value = periodStart.AddMinutes(-20).ToString("yyyyMMdd-HHmm") });
             var periods = rig.Resolve<IRepository<PeriodToRecoverDB>>();
             var task = rig.Task<TaskMeasurement>();
 
