@@ -76,8 +76,8 @@ namespace SnapsAdapter.Tests
         }
 
         /// <summary>Runs one tick of a task, as its timer does.</summary>
-        public static void Tick(object task, string callback = "OnTimerElapsed") =>
-            task.GetType().GetMethod(callback, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(task, new object[] { null });
+        public static void Tick(object task) =>
+            task.GetType().GetMethod("OnTimerElapsed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(task, new object[] { null });
 
         /// <summary>Empties the local store the tasks share.</summary>
         public void ClearStore()
