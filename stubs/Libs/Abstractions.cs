@@ -92,35 +92,38 @@ namespace Braroro.Elvovia.TC.Libs.Abstractions.Util
         ITimer CreateInstance(TimerCallback callback, object state, TimerOptions options);
     }
 
-    /// <summary>Timers firing at once, then every period (ms); a tick never overlaps the previous one.</summary>
+    /// <summary>Timers firing every period (ms), the first time after one period, or at once when made from
+    /// <see cref="TimerOptions" />; a tick never overlaps the previous one.</summary>
     public class TimerFactory : ITimerFactory
     {
-        public ITimer CreateInstance(TimerCallback callback, int period) => new PeriodicTimer(callback, null, period, null);
+        public ITimer CreateInstance(TimerCallback callback, int period) => new PeriodicTimer(callback, null, period, period, null);
 
-        public ITimer CreateInstance(TimerCallback callback, object state, int period, TimerCallbackReentranceBehavior behavior, string name) => new PeriodicTimer(callback, state, period, name);
+        public ITimer CreateInstance(TimerCallback callback, object state, int period, TimerCallbackReentranceBehavior behavior, string name) => new PeriodicTimer(callback, state, period, period, name);
 
-        public ITimer CreateInstance(TimerCallback callback, object state, TimerOptions options) => new PeriodicTimer(callback, state, options.IntervalMinutes * 60000, null);
+        public ITimer CreateInstance(TimerCallback callback, object state, TimerOptions options) => new PeriodicTimer(callback, state, 0, options.IntervalMinutes * 60000, null);
 
         private sealed class PeriodicTimer : ITimer
         {
             private readonly TimerCallback callback;
             private readonly object state;
+            private readonly int dueTime;
             private readonly int period;
             private readonly string name;
             private Timer timer;
             private int running;
 
-            public PeriodicTimer(TimerCallback callback, object state, int period, string name)
+            public PeriodicTimer(TimerCallback callback, object state, int dueTime, int period, string name)
             {
                 this.callback = callback;
                 this.state = state;
+                this.dueTime = dueTime;
                 this.period = period;
                 this.name = name ?? callback.Method.Name;
             }
 
             public void Start()
             {
-                this.timer = new Timer(this.Tick, null, 0, this.period);
+                this.timer = new Timer(this.Tick, null, this.dueTime, this.period);
             }
 
             private void Tick(object ignored)

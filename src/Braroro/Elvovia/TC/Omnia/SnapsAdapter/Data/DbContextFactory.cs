@@ -7,6 +7,8 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
     /// </summary>
     public class DbContextFactory : IDbContextFactory<SnapsContext>
     {
+        private static readonly object EnsureCreatedLock = new object();
+
         #region public methods
         /// <summary>
         /// Creates an instance.
@@ -18,8 +20,11 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
         {
             var context = new SnapsContext();
             // EnsureCreated builds the SQLite schema on first use, so every caller gets a usable
-            // database without migrations.
-            context.Database.EnsureCreated();
+            // database without migrations; callers on other threads wait so the tables are made once.
+            lock (EnsureCreatedLock)
+            {
+                context.Database.EnsureCreated();
+            }
 
             // Ownership passes to the caller, who must dispose the context.
             return context;
