@@ -1,28 +1,7 @@
-// Stand-in for Unosquare.Swan (not served): the one extension the adapter calls.
+// Stand-in for Unosquare.Swan (not served): the adapter only imports the namespace.
 namespace Unosquare.Swan
 {
-    public static class ByteArrayExtensions
-    {
-        /// <summary>Whether the pattern occurs anywhere in the buffer.</summary>
-        public static bool Contains(this byte[] buffer, byte[] pattern)
-        {
-            for (var i = 0; i + pattern.Length <= buffer.Length; i++)
-            {
-                var j = 0;
-                while (j < pattern.Length && buffer[i + j] == pattern[j])
-                {
-                    j++;
-                }
-
-                if (j == pattern.Length)
-                {
-                    return true;
-                }
-            }
-
-            return false;
-        }
-    }
+    internal static class NamespacePlaceholder { }
 }
 
 namespace Braroro.Elvovia.TC.Libs.MemoryStorage

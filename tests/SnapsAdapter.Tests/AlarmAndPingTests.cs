@@ -42,6 +42,23 @@ namespace SnapsAdapter.Tests
         }
 
         [Fact]
+        public void AlarmsTheAlarmManagerDidNotTakeStayForTheNextTick()
+        {
+            using var rig = new Rig(args: "--TaskAlarm:AlarmQueue=missing/Alarms");
+            var cache = rig.Resolve<IAlarmCache>();
+            cache.SetAlarm(NewAlarm(Guid.NewGuid(), Start, "low battery"));
+            var task = rig.Task<AlarmTask>();
+
+            Rig.Tick(task);
+
+            Assert.Single(cache.GetAllCurrentAlarms());
+            ((AlarmTaskConfig)rig.Resolve<IAlarmTaskConfig>()).AlarmQueue = "Alarms";
+            Rig.Tick(task);
+            Assert.Equal("low battery", (string)rig.Messages("Alarms").Single().Single()["Description"]);
+            Assert.Empty(cache.GetAllCurrentAlarms());
+        }
+
+        [Fact]
         public void PingerTickRefreshesTheServersThatAnswer()
         {
             using var rig = new Rig();
@@ -65,10 +82,12 @@ namespace SnapsAdapter.Tests
             cache.SetAlarm(NewAlarm(asset, Start, "second"));
             cache.SetAlarm(NewAlarm(asset, Start.AddMinutes(5), "later"));
             cache.SetAlarm(NewAlarm(Guid.NewGuid(), Start, "other asset"));
+            cache.SetAlarm(NewAlarm(asset, Start, "third"));
 
             var alarms = cache.GetAllCurrentAlarms().ToList();
-            Assert.Equal(new[] { "first; second", "later", "other asset" }, alarms.Select(a => a.Description));
-            Assert.Equal(new[] { "first", "second" }, alarms[0].Parameters.Select(p => p.Value));
+            Assert.Equal(new[] { "first; second; third", "later", "other asset" }, alarms.Select(a => a.Description));
+            Assert.Equal(new[] { "first", "second", "third" }, alarms[0].Parameters.Select(p => p.Value));
+            Assert.Equal(Start.AddMinutes(5), alarms[1].StartTime);
         }
     }
 }

@@ -1,4 +1,6 @@
+using System.IO;
 using System.Linq;
+using System.Text.Json;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks;
 using Newtonsoft.Json.Linq;
 using SnapsServer;
@@ -38,12 +40,14 @@ namespace SnapsAdapter.Tests
 
             rig.Start<TaskDiagnostic>();
 
-            Rig.WaitFor(() => Statuses(rig).Length == 6 && Alarms(rig).Length == 2);
+            Rig.WaitFor(() => Statuses(rig).Length == 6 && Alarms(rig).Length == 4);
             Assert.Equal(new[] { "01 0", "02 0", "11 0", "12 0", "21 1", "22 2" }, Statuses(rig));
             Assert.Equal(
                 new[]
                 {
+                    "01 DetectionUnit Device not reachable, closed",
                     "01 DetectionUnit Device not working properly, open; Sensors having low RSSI: 12; Sensors having low battery: 14",
+                    "02 DetectionUnit Device not reachable, closed",
                     "02 DetectionUnit Device not working properly, open; Sensors not reporting data: 21; Sensors not configured: 23",
                 },
                 Alarms(rig));
@@ -62,19 +66,21 @@ namespace SnapsAdapter.Tests
 
             rig.Start<TaskDiagnostic>();
 
-            Rig.WaitFor(() => Statuses(rig).Length == 6 && Alarms(rig).Length == 2);
+            Rig.WaitFor(() => Statuses(rig).Length == 6 && Alarms(rig).Length == 4);
             Assert.Equal(new[] { "01 0", "02 0", "11 1", "12 0", "21 0", "22 0" }, Statuses(rig));
             Assert.Equal(
                 new[]
                 {
+                    "01 DetectionUnit Device not reachable, closed",
                     "01 DetectionUnit Device not working properly, open; Sensors having low LQI: 13; Sensors not reporting data: 12; Sensors not configured: 11",
+                    "02 DetectionUnit Device not reachable, closed",
                     "02 DetectionUnit Device not working properly, closed",
                 },
                 Alarms(rig));
         }
 
         [Fact]
-        public void UnitWhoseSensorsAreAllMissingIsNotReachable()
+        public void UnitWhoseSensorsAreAllMissingIsNotReachableUntilTheyReportAgain()
         {
             using var rig = new Rig(data =>
             {
@@ -82,11 +88,21 @@ namespace SnapsAdapter.Tests
                 SetStatuses(data.AccessPoints[1].SensorZones[1], "missing");
             });
 
-            rig.Start<TaskDiagnostic>();
+            var task = rig.Start<TaskDiagnostic>();
 
-            Rig.WaitFor(() => Statuses(rig).Length == 6 && Alarms(rig).Length == 2);
+            Rig.WaitFor(() => Statuses(rig).Length == 6 && Alarms(rig).Length == 3);
             Assert.Equal(new[] { "01 0", "02 2", "11 0", "12 0", "21 2", "22 2" }, Statuses(rig));
             Assert.Contains("02 DetectionUnit Device not reachable, open", Alarms(rig));
+            Assert.DoesNotContain("02 DetectionUnit Device not reachable, closed", Alarms(rig));
+
+            var dataFile = Path.Combine(rig.Folder, "data.json");
+            var data = JsonSerializer.Deserialize<SnapsData>(File.ReadAllText(dataFile));
+            SetStatuses(data.AccessPoints[1].SensorZones[0], "ok", "ok");
+            SetStatuses(data.AccessPoints[1].SensorZones[1], "ok");
+            File.WriteAllText(dataFile, JsonSerializer.Serialize(data));
+            Rig.Tick(task);
+
+            Assert.Contains("02 DetectionUnit Device not reachable, closed", Alarms(rig));
         }
 
         [Fact]

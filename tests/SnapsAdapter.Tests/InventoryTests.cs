@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Braroro.Elvovia.TC.Libs.DataModels;
 using Braroro.Elvovia.TC.Libs.Messaging;
@@ -68,6 +69,30 @@ namespace SnapsAdapter.Tests
             var created = rig.Messages("AssetArchive")[0]["Content"]["Items"][0];
             Assert.Equal("DetectionZone", (string)created["Type"]);
             Assert.Equal("DOT16IDs=13 DetectionUnitId=1", string.Join(" ", created["Parameters"].Select(p => $"{p["Key"]}={p["Value"]}")));
+        }
+
+        [Fact]
+        public void CoordinatesAreReadWithDotDecimalsUnderACommaCulture()
+        {
+            var wkb = default(string);
+            using var rig = new Rig(editAssets: assets =>
+            {
+                wkb = (string)assets.First(a => (string)a["ExternalId"] == "101")["Geometry"]["WKB"];
+                assets.First(a => (string)a["ExternalId"] == "101")["Description"] = "Old name";
+            });
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("it-IT");
+            try
+            {
+                Rig.Tick(rig.Task<InventoryTask>());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+
+            Assert.Equal(new[] { "Modify: 101 North junction" }, Requests(rig));
+            Assert.Equal(wkb, (string)rig.Messages("AssetArchive")[0]["Content"]["Items"][0]["Geometry"]["WKB"]);
         }
 
         [Fact]

@@ -25,5 +25,20 @@ namespace SnapsAdapter.Tests
             Assert.Equal(new[] { "A", "B", "C" }, repository.Clear().Select(c => c.Key).OrderBy(k => k));
             Assert.Empty(repository.GetAll());
         }
+
+        [Fact]
+        public void ReadRightAfterAnAddWaitsForTheTimerFlushThatTookIt()
+        {
+            using var rig = new Rig();
+            var repository = rig.Resolve<IRepository<ConfigDB>>();
+            repository.Clear();
+
+            for (var i = 0; i < 300; i++)
+            {
+                repository.Add(new ConfigDB { Key = $"K{i}", Value = "1" });
+                System.Threading.Thread.SpinWait(i * 500);
+                Assert.NotNull(repository.Get($"K{i}"));
+            }
+        }
     }
 }

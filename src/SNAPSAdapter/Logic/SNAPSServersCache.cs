@@ -96,8 +96,8 @@ namespace SnapsAdapter.Logic
             lock (this.lockObj)
             {
                 this.RefreshServersCache();
-                // Returns the mutable cache list itself, not a copy.
-                return this.snapsservers;
+                // Returns a copy, so a caller's changes do not reach the cache.
+                return this.snapsservers.ToList();
             }
         }
     }

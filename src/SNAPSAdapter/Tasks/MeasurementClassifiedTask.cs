@@ -187,16 +187,17 @@ namespace SnapsAdapter.Tasks
                             if (bytesRead > 0)
                             {
                                 receivedMsg += Encoding.ASCII.GetString(data, 0, bytesRead);
-                                if (receivedMsg.Contains("\0"))
+                                while (receivedMsg.Contains("\0"))
                                 {
-                                    this.ProcessReceivedData(receivedMsg, snapsServersConfig);
-                                    receivedMsg = string.Empty;
+                                    this.ProcessReceivedData(receivedMsg.Substring(0, receivedMsg.IndexOf('\0')), snapsServersConfig);
+                                    receivedMsg = receivedMsg.Substring(receivedMsg.IndexOf('\0') + 1);
                                 }
                                 socket.BeginReceive(data, 0, data.Length, SocketFlags.None, callback, socket);
                             }
                             else
                             {
                                 Logger.Warn(" Error while receiving data: bytesRead <= 0 ");
+                                this.CloseSocket(socket, pollServiceTcpPort, snapsServersConfig);
                             }
                         }
                         catch (Exception ex)
@@ -280,32 +281,37 @@ namespace SnapsAdapter.Tasks
 
             var measurementsToSend = GetClassifiedMeasurementToSend(splittedTopic, endPeriod, detectionunitAsset);
 
-            var newMeasurements = new List<Measurement>();
+            // Streams of several units are read on separate callbacks; the sets they share are
+            // used under one lock.
+            lock (MeasurementClassifiedTask.locker)
+            {
+                var newMeasurements = new List<Measurement>();
 
-            foreach (var measurement in measurementsToSend)
-            {
-                int measurementHash = GenerateMeasurementHash(measurement);
-                if (uniqueMeasurementsHashes.Add(measurementHash) && !IsDuplicateMeasurement(measurement))
+                foreach (var measurement in measurementsToSend)
                 {
-                    newMeasurements.Add(measurement);
-                    previousMeasurements.Add(measurement);
+                    int measurementHash = GenerateMeasurementHash(measurement);
+                    if (uniqueMeasurementsHashes.Add(measurementHash) && !IsDuplicateMeasurement(measurement))
+                    {
+                        newMeasurements.Add(measurement);
+                        previousMeasurements.Add(measurement);
+                    }
                 }
-            }
-            if (newMeasurements.Count > 0 && this.ShouldSendMeasurements(detectionunitAsset, newMeasurements))
-            {
-                if (this.messageBroker.Send(config.OutcomingQueueLive, new MeasurementCollection(newMeasurements)))
+                if (newMeasurements.Count > 0 && this.ShouldSendMeasurements(detectionunitAsset, newMeasurements))
                 {
-                    Logger.Info($"Sent measurements for detection unit id {detectionunitAsset.Id}.");
-                    lastSentMeasurementsCache[detectionunitAsset.Id] = new List<Measurement>(newMeasurements);
+                    if (this.messageBroker.Send(config.OutcomingQueueLive, new MeasurementCollection(newMeasurements)))
+                    {
+                        Logger.Info($"Sent measurements for detection unit id {detectionunitAsset.Id}.");
+                        lastSentMeasurementsCache[detectionunitAsset.Id] = new List<Measurement>(newMeasurements);
+                    }
+                    else
+                    {
+                        Logger.Info($"Failed to send measurements for detection unit id {detectionunitAsset.Id}.");
+                    }
                 }
                 else
                 {
-                    Logger.Info($"Failed to send measurements for detection unit id {detectionunitAsset.Id}.");
+                    Logger.Info($"No new data to send for {detectionunitAsset.Id}. Data unchanged.");
                 }
-            }
-            else
-            {
-                Logger.Info($"No new data to send for {detectionunitAsset.Id}. Data unchanged.");
             }
         }
 
@@ -373,11 +379,11 @@ namespace SnapsAdapter.Tasks
 
         private bool MeasurementEquals(Measurement m1, Measurement m2)
         {
-            if (m1.MeasurementTime != m2.MeasurementTime)
+            if (m1.AssociatedAsset != m2.AssociatedAsset || m1.Classifications.Count != m2.Classifications.Count)
                 return false;
-            for (int i = 0; i < m1.Samples.Count; i++)
+            for (int i = 0; i < m1.Classifications.Count; i++)
             {
-                if (!SampleEquals(m1.Samples[i], m2.Samples[i]))
+                if (!SampleEquals(m1.Classifications[i].Samples[0], m2.Classifications[i].Samples[0]))
                     return false;
             }
             return true;
@@ -392,6 +398,12 @@ namespace SnapsAdapter.Tasks
             foreach (var key in keysToRemove)
             {
                 processedMeasurements.TryRemove(key, out _);
+            }
+
+            lock (MeasurementClassifiedTask.locker)
+            {
+                previousMeasurements = new ConcurrentBag<Measurement>(previousMeasurements.Where(m => m.MeasurementTime > threshold));
+                uniqueMeasurementsHashes = new HashSet<int>(previousMeasurements.Select(GenerateMeasurementHash));
             }
 
             Logger.Info($"Cleared old measurements up to {threshold}");

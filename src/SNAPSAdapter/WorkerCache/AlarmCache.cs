@@ -63,15 +63,14 @@ namespace SnapsAdapter.WorkerCache
         }
 
         /// <summary>
-        /// Every queued alarm for the asset is updated, not just the one whose start time matched.
-        /// Descriptions are joined with "; " and parameters appended, so repeats of the same alarm
-        /// grow both.
+        /// Only the queued alarm of the asset whose start time matched is updated. Descriptions are
+        /// joined with "; " and parameters appended, so repeats of the same alarm grow both.
         /// </summary>
         private void MergeAlarms(List<Alarm> existingAlarm, Alarm newAlarm)
         {           
             foreach (Alarm alarm in existingAlarm)
             {
-                if (alarm.AssociatedAsset ==  newAlarm.AssociatedAsset)
+                if (alarm.AssociatedAsset ==  newAlarm.AssociatedAsset && alarm.StartTime == newAlarm.StartTime)
                 {
                     alarm.Description = alarm.Description + "; " + newAlarm.Description;
                     alarm.Parameters.AddRange(newAlarm.Parameters);
@@ -109,9 +108,8 @@ namespace SnapsAdapter.WorkerCache
                 // waits and lands in the next window.
                 lock (locker)
                 {
-                    // pick alarms 
+                    // pick alarms; they leave the queue only once the alarm manager has them
                     var alarms = GetAllCurrentAlarms();
-                    Clear();
 
                     // An empty window sends nothing to the alarm manager.
                     if (alarms != null && alarms.Count() > 0)
@@ -123,6 +121,7 @@ namespace SnapsAdapter.WorkerCache
                         }
 
                         alarmManagerClient.Merge(alarms, config.AlarmQueue);                        
+                        Clear();
                         Logger.Info($"{alarms.Count()} Alarms flushed.");
                     }
                 }

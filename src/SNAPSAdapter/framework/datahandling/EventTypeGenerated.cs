@@ -436,7 +436,7 @@ namespace SNAPSAdapter.framework.datahandling {
         private byte[] lanesField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("lanes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlElementAttribute("lanes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="unsignedByte")]
         public byte[] lanes {
             get {
                 return this.lanesField;

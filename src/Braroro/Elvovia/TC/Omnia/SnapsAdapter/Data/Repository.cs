@@ -38,6 +38,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
 		private readonly ITimerFactory timerFactory;         // The timer factory
 		private ITimer timerFlush;                 // Timer that triger flush time to time
 		private readonly List<TEntity> buffer = new List<TEntity>(); // Buffer for Adding multiple entities
+		private readonly object flushLocker = new object();  // One flush at a time, from taking the items to storing them
 		#endregion
 
 		#region constructors
@@ -91,12 +92,15 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
 			}
 
 			// Start Timer to flush items from memory into database
-			if (timerFlush == null)
+			lock (buffer)
 			{
-				// Created lazily on the first add and never recreated; the null check is not
-				// locked, so concurrent first adds can create two timers.
-				timerFlush = timerFactory.CreateInstance(s => Flush("Timer"), FlushPeriod);
-				timerFlush.Start();
+				if (timerFlush == null)
+				{
+					// Created lazily on the first add and never recreated; the null check is
+					// locked, so concurrent first adds create one timer.
+					timerFlush = timerFactory.CreateInstance(s => Flush("Timer"), FlushPeriod);
+					timerFlush.Start();
+				}
 			}
 		}
 
@@ -214,41 +218,46 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Data
 		/// </summary>
 		private void Flush(object sender)
 		{
-			TEntity[] items;
-
-			// copy items from buffer
-			lock (buffer)
+			// A flush that has taken the buffered items holds this lock until they are stored, so
+			// an operation that flushes first waits for them.
+			lock (flushLocker)
 			{
-				if (!buffer.Any())
-				{
-					return;
-				}
+				TEntity[] items;
 
-				// Items are copied and the buffer cleared inside the lock, so the database write
-				// runs without blocking concurrent adds.
-				items = buffer.ToArray();
-				buffer.Clear();
-			}
-
-			// Store items into database
-			try
-			{
-				using var context = contextFactory.GetDbContext();
-				context.AddRange(items);
-				context.SaveChanges();
-
-				Logger.Debug($"{typeof(TEntity).Name} - {sender} flush from buffer to repository");
-			}
-			catch (Exception exception)
-			{
-				// if failed, return items into buffer
+				// copy items from buffer
 				lock (buffer)
 				{
-					// On failure the batch is requeued and retried on the next flush; a row that
-					// always fails is retried indefinitely and keeps blocking its batch.
-					buffer.AddRange(items);
+					if (!buffer.Any())
+					{
+						return;
+					}
+
+					// Items are copied and the buffer cleared inside the lock, so the database write
+					// runs without blocking concurrent adds.
+					items = buffer.ToArray();
+					buffer.Clear();
 				}
-				Logger.Error($"{typeof(TEntity).Name} - {sender}: {exception.Message}", exception);
+
+				// Store items into database
+				try
+				{
+					using var context = contextFactory.GetDbContext();
+					context.AddRange(items);
+					context.SaveChanges();
+
+					Logger.Debug($"{typeof(TEntity).Name} - {sender} flush from buffer to repository");
+				}
+				catch (Exception exception)
+				{
+					// if failed, return items into buffer
+					lock (buffer)
+					{
+						// On failure the batch is requeued and retried on the next flush; a row that
+						// always fails is retried indefinitely and keeps blocking its batch.
+						buffer.AddRange(items);
+					}
+					Logger.Error($"{typeof(TEntity).Name} - {sender}: {exception.Message}", exception);
+				}
 			}
 		}
 		#endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Http.Headers;
@@ -287,12 +288,12 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
         }
         private bool NeedsUpdate(Asset existingAsset, Ap accessPoint)
         {
-            // double.Parse uses the current culture, so the decimal separator the server sends
-            // must match the host culture. A null or malformed value throws and aborts this
-            // server's alignment. Longitude is passed first, then latitude.
+            // double.Parse reads the dot decimals the server sends whatever the host culture. A
+            // null or malformed value throws and aborts this server's alignment. Longitude is
+            // passed first, then latitude.
             var geometry = geographyPointSerializer.Serialize(
-                double.Parse(accessPoint.Lon),
-                double.Parse(accessPoint.Lat)
+                double.Parse(accessPoint.Lon, CultureInfo.InvariantCulture),
+                double.Parse(accessPoint.Lat, CultureInfo.InvariantCulture)
                 );
 
             // Any difference in description, code or serialized point bytes marks the unit for
@@ -325,7 +326,9 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
 
                 if (parentUnit != null)
                 {
-                    foreach (var sensorZone in accessPoint.SensorZone)
+                    // A null list of sensor zones counts as none, so none of the unit's
+                    // detectors stay.
+                    foreach (var sensorZone in accessPoint.SensorZone ?? new List<SensorZone>())
                     {
                         var existingDetector = await FindExistingDetectorAsync(sensorZone.Id, subSystemUid);
 
@@ -347,7 +350,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                         }
                     }
 
-                    var currentSensorZoneIds = accessPoint.SensorZone.Select(sz => sz.Id).ToList();
+                    var currentSensorZoneIds = accessPoint.SensorZone?.Select(sz => sz.Id).ToList() ?? new List<string>();
                     // Removal is scoped to detectors hanging under this parent unit. A zone that
                     // moves to another unit is updated through the DetectionUnitId check, not
                     // removed.
@@ -466,8 +469,8 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
             existingAsset.LastUpdate = Clock.Now;
 
             var geometry = geographyPointSerializer.Serialize(
-                double.Parse(accessPoint.Lon),
-                double.Parse(accessPoint.Lat)
+                double.Parse(accessPoint.Lon, CultureInfo.InvariantCulture),
+                double.Parse(accessPoint.Lat, CultureInfo.InvariantCulture)
                 );
 
             existingAsset.Geometry = new GeoInfo { WKB = geometry };
@@ -487,7 +490,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                 Category = AssetCategoryType.Object,
                 Geometry = new GeoInfo
                 {
-                    WKB = geographyPointSerializer.Serialize(double.Parse(accessPoint.Lon), double.Parse(accessPoint.Lat))
+                    WKB = geographyPointSerializer.Serialize(double.Parse(accessPoint.Lon, CultureInfo.InvariantCulture), double.Parse(accessPoint.Lat, CultureInfo.InvariantCulture))
                 },
                 Parameters = new List<AssetParameter>
                 {

@@ -77,9 +77,18 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
         /// <value>
         /// The REST clients.
         /// </value>
-        private IRestClient[] RestClients => restClients ??=
-                                                 snapsConfig.SnapsServers.Select(c => dependencyResolver
+        private IRestClient[] RestClients
+        {
+            get
+            {
+                // Servers run in parallel, so the array is built once under the lock.
+                lock (locker)
+                {
+                    return restClients ??= snapsConfig.SnapsServers.Select(c => dependencyResolver
                                                      .ResolveRestClient(c.SnapsRestConfig)).ToArray();
+                }
+            }
+        }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="TaskDiagnostic"/> class.
@@ -194,6 +203,20 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                             else
                             {
                                 SendDiagnosticStatus(WellKnownDetectionUnitStatusType.Ok, accessPoint, AssetType.DetectionUnit);
+                                // Sensors report again, so a "Device not reachable" alarm raised
+                                // earlier is closed.
+                                SendAlarm(accessPoint, new AlarmCollection()
+                                {
+                                    Alarms = new List<Alarm>()
+                                    {
+                                        new Alarm()
+                                        {
+                                            Code = "Device not reachable",
+                                            Description = "Device not reachable",
+                                            EndTime = Clock.Now.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture)
+                                        }
+                                    }
+                                });
                                 // Inviamo le diagnostiche per ogni sensorZone
                                 diagnostic.Sensor.Select(s => s.SensorZoneId).Distinct().ForEachItem(sensorZone =>
                                 {

@@ -148,6 +148,22 @@ public class TaskDiagnostic : TaskBase
                             {
                                 // Map sensor statuses to detector statuses
                                 this.SendDiagnosticStatus(WellKnownDetectionUnitStatusType.OK, accessPoint, AssetType.AccessPoint);
+                                // Sensors report again, so a "Device not reachable" alarm raised
+                                // earlier is closed.
+                                this.SendAlarm(
+                                    accessPoint,
+                                    new AlarmCollection()
+                                    {
+                                        Alarms = new List<Alarm>()
+                                        {
+                                            new Alarm()
+                                            {
+                                                Code = "Device not reachable",
+                                                Description = "Device not reachable",
+                                                EndTime = Clock.Now.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture),
+                                            },
+                                        },
+                                    });
                                 // Each distinct SensorZoneId is treated as one detector. A zone is
                                 // OK only when none of its sensors is "missing" or "unconfigured";
                                 // "missing" takes precedence over "unconfigured", so a zone with

@@ -13,6 +13,7 @@ using Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Config;
 using Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Data.SNAPSModel.Inventory;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -308,8 +309,9 @@ namespace Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Tasks
 
                     if (cachedAsset == null)
                     {
-                        // Lon and Lat go through double.Parse. A value that cannot be parsed
-                        // throws, which aborts this whole pass before anything is sent.
+                        // Lon and Lat go through double.Parse with dot decimals. A value that
+                        // cannot be parsed throws, which aborts this whole pass before anything
+                        // is sent.
                         Asset newAsset = new Asset()
                         {
                             ExternalId = accessPoint.Id,
@@ -323,7 +325,7 @@ namespace Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Tasks
                             Category = AssetCategoryType.Auxiliary,
                             Geometry = new GeoInfo()
                             {
-                                WKB = geographyPointSerializer.Serialize(double.Parse(accessPoint.Lon), double.Parse(accessPoint.Lat))
+                                WKB = geographyPointSerializer.Serialize(double.Parse(accessPoint.Lon, CultureInfo.InvariantCulture), double.Parse(accessPoint.Lat, CultureInfo.InvariantCulture))
                             },
                             Parameters = new List<AssetParameter>()
                             {
@@ -405,16 +407,19 @@ namespace Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Tasks
                     {
                         // Units still awaiting confirmation are left to the response handler, so
                         // the same detectors are not inserted twice.
-                        if (!createdDetectionUnits.ContainsKey(parentUnit.ExternalId))
+                        lock (locker)
                         {
-                            CreateOrUpdateDetectors(assetsToInsert, assetsToUpdate, accessPoint, parentUnit, subSystemUid);
+                            if (!createdDetectionUnits.ContainsKey(parentUnit.ExternalId))
+                            {
+                                CreateOrUpdateDetectors(assetsToInsert, assetsToUpdate, accessPoint, parentUnit, subSystemUid);
+                            }
                         }
 
                         foreach (Asset cachedAsset in detectorsCache[parentUnit.Id])
                         {
                             // A cached detector is removed when its ExternalId is missing from the
                             // unit's current sensor zones.
-                            if (accessPoint.SensorZone.Where(s => s.Id == cachedAsset.ExternalId).FirstOrDefault() == null)
+                            if (accessPoint.SensorZone?.Where(s => s.Id == cachedAsset.ExternalId).FirstOrDefault() == null)
                             {
                                 assetsToRemove.Add(cachedAsset);
                             }

@@ -551,17 +551,17 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                             {
                                 int bytesMeasured = s.EndReceive(ar);
 
-                                // The whole 4096-byte buffer is scanned for a zero byte, not only
-                                // the bytes just received, so a zero left by an earlier, shorter
-                                // read can also mark the message as complete.
-                                var endOfMessageReceivedFromSocket = data.Contains(new byte[] { 0 });
                                 if (bytesMeasured > 0)
                                 {
                                     receivedMsg += Encoding.ASCII.GetString(data, 0, bytesMeasured);
 
-                                    // check message received
-                                    if (endOfMessageReceivedFromSocket)
+                                    // check message received: each zero byte received ends one
+                                    // message, and what follows it starts the next one
+                                    while (receivedMsg.Contains('\0'))
                                     {
+                                        var nextMsg = receivedMsg.Substring(receivedMsg.IndexOf('\0') + 1);
+                                        receivedMsg = receivedMsg.Substring(0, receivedMsg.IndexOf('\0'));
+
                                         // received a complete message, process it
                                         // [0] -> timestamp
                                         // [1] -> detection unit
@@ -607,10 +607,10 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                                             Logger.Warn("Detection unit with ExternalId " + accessPointId + " and SubSystemUid " + snapsServersConfig.SubSystemUID + " not found in cache");
                                         }
 
-                                        // The buffer is cleared only after a complete message has
-                                        // been handled; partial reads are appended to it until the
-                                        // zero byte arrives.
-                                        receivedMsg = string.Empty;
+                                        // The buffer keeps only what followed the handled message;
+                                        // partial reads are appended to it until the zero byte
+                                        // arrives.
+                                        receivedMsg = nextMsg;
                                     }
 
                                     // prepare next thread for reading
