@@ -1,13 +1,10 @@
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Text.Json;
 using System.Threading;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks;
 using Newtonsoft.Json.Linq;
-using SnapsServer;
 using SnapsAdapter.Tasks;
 using Xunit;
 
@@ -133,10 +130,7 @@ namespace SnapsAdapter.Tests
             Rig.WaitFor(() => Classified(rig, "MeasurementClassifiedLive").Any(s => s.StartsWith("21")));
 
             // The stream stays open: the changed counts of a later message arrive too.
-            var dataFile = Path.Combine(rig.Folder, "data.json");
-            var data = JsonSerializer.Deserialize<SnapsData>(File.ReadAllText(dataFile));
-            data.AccessPoints[1].SensorZones[0].Bins[0] += 10;
-            File.WriteAllText(dataFile, JsonSerializer.Serialize(data));
+            rig.EditData(data => data.AccessPoints[1].SensorZones[0].Bins[0] += 10);
             Rig.WaitFor(() => Classified(rig, "MeasurementClassifiedLive").Contains("21 c1=13 c2=8 c3=7"));
             Assert.DoesNotContain(Classified(rig, "MeasurementClassifiedLive"), s => s.StartsWith("22"));
         }

@@ -1,6 +1,4 @@
-using System.IO;
 using System.Linq;
-using System.Text.Json;
 using Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks;
 using Newtonsoft.Json.Linq;
 using SnapsServer;
@@ -95,11 +93,11 @@ namespace SnapsAdapter.Tests
             Assert.Contains("02 DetectionUnit Device not reachable, open", Alarms(rig));
             Assert.DoesNotContain("02 DetectionUnit Device not reachable, closed", Alarms(rig));
 
-            var dataFile = Path.Combine(rig.Folder, "data.json");
-            var data = JsonSerializer.Deserialize<SnapsData>(File.ReadAllText(dataFile));
-            SetStatuses(data.AccessPoints[1].SensorZones[0], "ok", "ok");
-            SetStatuses(data.AccessPoints[1].SensorZones[1], "ok");
-            File.WriteAllText(dataFile, JsonSerializer.Serialize(data));
+            rig.EditData(data =>
+            {
+                SetStatuses(data.AccessPoints[1].SensorZones[0], "ok", "ok");
+                SetStatuses(data.AccessPoints[1].SensorZones[1], "ok");
+            });
             Rig.Tick(task);
 
             Assert.Contains("02 DetectionUnit Device not reachable, closed", Alarms(rig));

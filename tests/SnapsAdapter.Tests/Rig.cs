@@ -63,6 +63,15 @@ namespace SnapsAdapter.Tests
 
         public void WriteAssets() => File.WriteAllText(Path.Combine(this.Folder, "assets.json"), this.Assets.ToString());
 
+        /// <summary>Changes the data file the stand-in answers from.</summary>
+        public void EditData(Action<SnapsData> edit)
+        {
+            var dataFile = Path.Combine(this.Folder, "data.json");
+            var data = JsonSerializer.Deserialize<SnapsData>(File.ReadAllText(dataFile));
+            edit(data);
+            File.WriteAllText(dataFile, JsonSerializer.Serialize(data));
+        }
+
         public T Resolve<T>() => this.host.Services.GetRequiredService<T>();
 
         public T Task<T>() => this.host.Services.GetServices<IHostedService>().OfType<T>().Single();
