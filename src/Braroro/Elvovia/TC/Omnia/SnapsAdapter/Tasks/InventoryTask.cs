@@ -284,7 +284,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
         {
             string normalizedSubSystemUid = subSystemUid.ToLower();
 
-            return await Task.FromResult(Enumerable.FirstOrDefault(detectionunitsCache, ap => ap.ExternalId == accessPointId && ap.SystemUid.ToLower() == normalizedSubSystemUid));
+            return await Task.FromResult(detectionunitsCache.FirstOrDefault(ap => ap.ExternalId == accessPointId && ap.SystemUid.ToLower() == normalizedSubSystemUid));
         }
         private bool NeedsUpdate(Asset existingAsset, Ap accessPoint)
         {

@@ -199,7 +199,7 @@ namespace Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Tasks
 
                     // The parent comes from the status map. If it is not there,
                     // CreateOrUpdateDetectors adds nothing for this unit.
-                    Asset parentUnit = (Asset)statusMap.Asset.Get(new AssetExternalKey(accessPoint.Id, asset.SystemUid, AssetType.AP_Controller));
+                    Asset parentUnit = statusMap.Asset.Get(new AssetExternalKey(accessPoint.Id, asset.SystemUid, AssetType.AP_Controller));
 
                     CreateOrUpdateDetectors(assetsToInsert, assetsToUpdate, accessPoint, parentUnit, asset.SystemUid);
 
@@ -399,7 +399,7 @@ namespace Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Tasks
 
                 foreach (Ap accessPoint in accessPoints)
                 {
-                    Asset parentUnit = (Asset)statusMap.Asset.Get(new AssetExternalKey(accessPoint.Id, subSystemUid, AssetType.AP_Controller));
+                    Asset parentUnit = statusMap.Asset.Get(new AssetExternalKey(accessPoint.Id, subSystemUid, AssetType.AP_Controller));
 
                     // Both a status map entry and a detectorsCache entry for the unit's Id are
                     // needed. Otherwise the unit is only logged.
@@ -450,7 +450,7 @@ namespace Braroro.Elvovia.TC.Omnia.SNAPSAdapter.Tasks
             {
                 // The lookup key uses detector.Id.ToString() with the subsystem UID and the
                 // Detector type.
-                Asset cachedDetector = (Asset)statusMap.Asset.Get(new AssetExternalKey(detector.Id.ToString(), subSystemUid, AssetType.Detector));
+                Asset cachedDetector = statusMap.Asset.Get(new AssetExternalKey(detector.Id.ToString(), subSystemUid, AssetType.Detector));
 
                 if (cachedDetector == null)
                 {
