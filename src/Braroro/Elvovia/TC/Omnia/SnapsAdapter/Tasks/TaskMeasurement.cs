@@ -33,7 +33,6 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
     using System.Threading;
     using System.Threading.Tasks;
     using System.Xml;
-    using Unosquare.Swan;
 
     /// <summary>
     /// Get measures from TCP stream and from SNAPS service
