@@ -208,7 +208,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                 var sampleVolume = new Sample
                 {
                     SampleTime = endPeriod,
-                    Value = (int)detectorDataDetail.vehiclecount,
+                    Value = detectorDataDetail.vehiclecount,
                     Period = 300,
                     Type = new SampleTypeInfo { Type = SampleType.VOLUME, Unit = SampleUnitType.CARDINAL },
                     Accuracy = 100
@@ -217,7 +217,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                 var sampleOccupancy = new Sample
                 {
                     SampleTime = endPeriod,
-                    Value = Convert.ToDouble((int)detectorDataDetail.vehicleoccupancy),
+                    Value = Convert.ToDouble(detectorDataDetail.vehicleoccupancy),
                     Period = 300,
                     Type = new SampleTypeInfo { Type = SampleType.OCCUPANCY_RATE, Unit = SampleUnitType.PERCENTAGE },
                     Accuracy = 100
@@ -232,7 +232,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                     var sampleSpeed = new Sample
                            {
                                SampleTime = endPeriod,
-                               Value = (double)detectorDataDetail.speedAvg,
+                               Value = detectorDataDetail.speedAvg,
                                Period = 300,
                                Type = new SampleTypeInfo { Type = SampleType.SPEED_AVG_TIP_TO_TAIL, Unit = SampleUnitType.VELOCITY },
                                Accuracy = 100
@@ -299,9 +299,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                 return null;
             }
 
-            var firstHotspot = results.GetElementsByTagName("detectorDataMsg")[0].OuterXml;
-            var deserialized = this.xmlSerializer.Deserialize<detectorDataMsg>(firstHotspot);
-            return deserialized;
+            return this.xmlSerializer.Deserialize<detectorDataMsg>(results.GetElementsByTagName("detectorDataMsg")[0].OuterXml);
         }
 
         private IRestClient GetSnapsRestClientBySystemUid(string subSystemUid)
@@ -548,11 +546,11 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                         {
                             try
                             {
-                                int bytesMeasured = s.EndReceive(ar);
+                                int bytesRead = s.EndReceive(ar);
 
-                                if (bytesMeasured > 0)
+                                if (bytesRead > 0)
                                 {
-                                    receivedMsg += Encoding.ASCII.GetString(data, 0, bytesMeasured);
+                                    receivedMsg += Encoding.ASCII.GetString(data, 0, bytesRead);
 
                                     // check message received: each zero byte received ends one
                                     // message, and what follows it starts the next one
@@ -709,7 +707,7 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                         var sampleVolume = new Sample
                         {
                             SampleTime = endPeriod,
-                            Value = (double)binnedCounts[j],
+                            Value = binnedCounts[j],
                             Period = 300,
                             Type = new SampleTypeInfo { Type = SampleType.VOLUME, Unit = SampleUnitType.CARDINAL },
                             Accuracy = 100
