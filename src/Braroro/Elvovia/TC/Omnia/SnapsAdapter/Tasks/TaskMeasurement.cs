@@ -488,7 +488,6 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
                 Logger.Info($"Opening socket to {snapsIpAddress}:{pollServiceTcpPort} [SubSystemUid {snapsServersConfig.SubSystemUID}]");
 
                 var ipAddress = IPAddress.Parse(snapsIpAddress);
-                var remoteEP = new IPEndPoint(ipAddress, pollServiceTcpPort);
 
                 var client = new Socket(ipAddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp)
                 {
