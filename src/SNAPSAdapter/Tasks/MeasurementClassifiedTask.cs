@@ -144,7 +144,6 @@ namespace SnapsAdapter.Tasks
                 Logger.Info($"Opening socket to {ipAddress}:{pollServiceTcpPort} [SubSystemUid {snapsServersConfig.SubSystemUID}]");
 
                 IPAddress ipaddress = IPAddress.Parse(ipAddress);
-                IPEndPoint serverEP = new IPEndPoint(ipaddress, pollServiceTcpPort);
                 Socket client = new Socket(ipaddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
                 client.ReceiveTimeout = 420000; //7 * 60 * 1000
                 client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.KeepAlive, true);
@@ -180,10 +179,10 @@ namespace SnapsAdapter.Tasks
                     string receivedMsg = string.Empty;
 
                     AsyncCallback callback = null;
-                    callback = new AsyncCallback((AsyncResult) => {
+                    callback = new AsyncCallback((ar) => {
                         try
                         {
-                            var bytesRead = socket.EndReceive(AsyncResult);
+                            var bytesRead = socket.EndReceive(ar);
                             if (bytesRead > 0)
                             {
                                 receivedMsg += Encoding.ASCII.GetString(data, 0, bytesRead);
@@ -445,10 +444,10 @@ namespace SnapsAdapter.Tasks
                             UId = detectionUnit.MeasurementClassifications[j],
                             Samples = new List<Sample>()
                         };
-                        Sample temp = new Sample
+                        Sample sample = new Sample
                         {
                             SampleTime = endPeriod,
-                            Value = (double)classBinnedCounts[j],
+                            Value = classBinnedCounts[j],
                             Period = 300,
                             Type = new SampleTypeInfo
                             {
@@ -457,7 +456,7 @@ namespace SnapsAdapter.Tasks
                             },
                             Accuracy = 100
                         };
-                        classification.Samples.AddRange(new List<Sample> { temp});
+                        classification.Samples.AddRange(new List<Sample> { sample});
                         measurement.Classifications.Add(classification);
                     }
                     result.Add(measurement);
