@@ -34,7 +34,7 @@ namespace SnapsAdapter.WorkerCache
                 List<Alarm> existingAlarms = alarmsInCurrentWindow.ToList();
                 // A new alarm is merged only when some queued alarm has the same asset and the
                 // same start time; otherwise it is queued as a separate entry.
-                if (HasSameStartTimenewAlarm(newAlarm) == true)
+                if (HasSameStartTimenewAlarm(newAlarm))
                 {
                     MergeAlarms(existingAlarms, newAlarm);
                 }
