@@ -793,7 +793,10 @@ namespace Braroro.Elvovia.TC.Omnia.SnapsAdapter.Tasks
 
         public void RemovePeriodToRecover(DateTime startPeriod, int detectionUnitId)
         {
-            this.periodsToRecoverRepository.Delete(new PeriodToRecoverDB { StartPeriod = startPeriod, DetectionUnitId = detectionUnitId });
+            lock (locker)
+            {
+                this.periodsToRecoverRepository.Delete(new PeriodToRecoverDB { StartPeriod = startPeriod, DetectionUnitId = detectionUnitId }).Wait();
+            }
         }
 
         private DateTime GetLastRun()
