@@ -39,9 +39,9 @@ namespace SnapsAdapter.Tests
             editAssets?.Invoke(this.Assets);
             this.WriteAssets();
 
-            var httpPort = FreePort(1);
-            var alarmPort = FreePort(1);
-            var pollPort = FreePort(data.AccessPoints.Count);
+            var httpPort = FreePort(2 + data.AccessPoints.Count);
+            var alarmPort = httpPort + 1;
+            var pollPort = httpPort + 2;
             this.StandIn = new SnapsStandIn(dataFile, httpPort, pollPort, alarmPort, TimeSpan.FromSeconds(1));
             this.StandIn.Start();
             this.host = ServiceProgram.BuildHost(DependencyFactory.Instance, new[]
@@ -130,7 +130,8 @@ namespace SnapsAdapter.Tests
             var random = new Random();
             while (true)
             {
-                var first = random.Next(30000, 60000);
+                // Below the ephemeral ranges, so no outgoing connection takes a port between the check and the bind.
+                var first = random.Next(20000, 32000);
                 if (Enumerable.Range(first, count).All(IsFree))
                 {
                     return first;
