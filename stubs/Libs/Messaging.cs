@@ -36,6 +36,7 @@ namespace Braroro.Elvovia.TC.Libs.Messaging
         private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto, Converters = { new Newtonsoft.Json.Converters.StringEnumConverter() } };
         private readonly string folder;
         private readonly List<Timer> watchers = new List<Timer>();
+        private bool disposed;
 
         /// <param name="folder">The queue folder; a relative path starts at the working folder.</param>
         public FileMessageBroker(string folder)
@@ -57,6 +58,12 @@ namespace Braroro.Elvovia.TC.Libs.Messaging
             {
                 lock (WriteLock)
                 {
+                    // A disposed broker writes nothing, so a tick still running at shutdown cannot send.
+                    if (this.disposed)
+                    {
+                        return false;
+                    }
+
                     File.AppendAllText(this.QueueFile(queue), line + "\n");
                 }
 
@@ -118,6 +125,10 @@ namespace Braroro.Elvovia.TC.Libs.Messaging
         public void Dispose()
         {
             this.watchers.ForEach(w => w.Dispose());
+            lock (WriteLock)
+            {
+                this.disposed = true;
+            }
         }
 
         private string QueueFile(string queue) => Path.Combine(this.folder, queue + ".jsonl");
